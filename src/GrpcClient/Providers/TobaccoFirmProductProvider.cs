@@ -1,0 +1,73 @@
+using Tobacco.Inside.Firm.Product.Grpc.Providers;
+using Tobacco.Product.GrpcClient.Models;
+using Tobacco.Product.GrpcModels;
+
+namespace Tobacco.Product.GrpcClient.Providers;
+
+internal class TobaccoFirmProductProvider : ITobaccoFirmProductProvider
+{
+    private readonly TobaccoInsideProductGrpcProvider.TobaccoInsideProductGrpcProviderClient _productProvider;
+    /// <summary>
+    /// One empty array is shared by every empty reply, so no allocation is made per call.
+    /// </summary>
+    private readonly IEnumerable<IFirmRecoveryProduct> EmptyFirmRecoveryProducts;
+
+    public TobaccoFirmProductProvider(TobaccoInsideProductGrpcProvider.TobaccoInsideProductGrpcProviderClient productProvider)
+    {
+        _productProvider = productProvider;
+        EmptyFirmRecoveryProducts = Array.Empty<IFirmRecoveryProduct>();
+    }
+
+    /// <inheritdoc />
+    public async Task<IEnumerable<IFirmRecoveryProduct>> GetFirmRecoveryProductsAsync(IEnumerable<string> firmCodes, bool isToday = true)
+    {
+        // isToday is passed through unchanged and defaults to true in all three overloads.
+        var request = new TobaccoFirmsAllProductRequest
+        {
+            IsToday = isToday
+        };
+        request.FirmCodes.AddRange(firmCodes);
+        var r = await _productProvider.GetAllFirmRecoveryProductsAsync(request);
+        // The result is not materialised. Each enumeration builds new FirmRecoveryProduct objects,
+        // so changes made to items are lost when the sequence is enumerated again.
+        return
+            r.Products.IsNullOrEmpty()
+                ? EmptyFirmRecoveryProducts
+                : r.Products.Select(a => new FirmRecoveryProduct(a));
+    }
+
+    /// <inheritdoc />
+    public async Task<IEnumerable<IFirmRecoveryProduct>> GetFirmRecoveryProductsAsync(IEnumerable<string> firmCodes, string key, bool isToday = true)
+    {
+        var request = new SearchTobaccoFirmProductRequest
+        {
+            Key = key,
+            IsToday = isToday
+        };
+        request.FirmCodes.AddRange(firmCodes);
+        var r = await _productProvider.SearchFirmRecoveryProductsAsync(request);
+        return
+            r.Products.IsNullOrEmpty()
+                ? EmptyFirmRecoveryProducts
+                : r.Products.Select(a => new FirmRecoveryProduct(a));
+    }
+
+    /// <inheritdoc />
+    public async Task<IEnumerable<IFirmRecoveryProduct>> GetFirmRecoveryProductsAsync(IEnumerable<string> firmCodes,
+                                                                                     IEnumerable<string> productCodes,
+                                                                                     bool isToday = true)
+    {
+        var request = new TobaccoFirmProductsRequest
+        {
+            IsToday = isToday
+        };
+        // Both code lists go in one request. Protobuf repeated fields reject null entries.
+        request.ProductCodes.AddRange(productCodes);
+        request.FirmCodes.AddRange(firmCodes);
+        var r = await _productProvider.GetFirmRecoveryProductsAsync(request);
+        return
+            r.Products.IsNullOrEmpty()
+                ? EmptyFirmRecoveryProducts
+                : r.Products.Select(a => new FirmRecoveryProduct(a));
+    }
+}

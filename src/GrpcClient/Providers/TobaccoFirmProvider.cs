@@ -1,0 +1,84 @@
+using Grpc.Common;
+
+using Tobacco.InsideFirm.Grpc.Providers;
+
+namespace Tobacco.Product.GrpcClient.Providers;
+
+internal class TobaccoFirmProvider : ITobaccoFirmProvider
+{
+    private readonly TobaccoInsideFirmGrpcProvider.TobaccoInsideFirmGrpcProviderClient _tobaccoFirmProvider;
+
+    public TobaccoFirmProvider(TobaccoInsideFirmGrpcProvider.TobaccoInsideFirmGrpcProviderClient tobaccoFirmProvider)
+    {
+        _tobaccoFirmProvider = tobaccoFirmProvider;
+    }
+
+    /// <inheritdoc />
+    public async Task<IFirm> FillFirmAsync(IFirm firm)
+    {
+        // Without a code no lookup is possible, so the firm is returned unchanged and no remote
+        // call is made.
+        if (firm.FirmCode.IsNullOrEmpty())
+            return firm;
+        var r = await GetFirmAsync(firm.FirmCode);
+        if (r is not null)
+            firm.FirmName = r.FirmName;
+        return firm;
+    }
+
+    /// <inheritdoc />
+    public async Task<IEnumerable<IFirm>> FillFirmsAsync(IEnumerable<IFirm> firms)
+    {
+        // This projection is lazy. It is enumerated again when GetFirmsAsync builds the request.
+        var firmCodes = firms.Select(a => a.FirmCode);
+        if (firmCodes.IsNullOrEmpty())
+            return firms;
+        var r = await GetFirmsAsync(firmCodes);
+        if (r.NotNullAndEmpty())
+            foreach (var firm in firms)
+            {
+                // Firms with no match in the reply keep their existing name.
+                var rf = r.FirstOrDefault(a => a.FirmCode == firm.FirmCode);
+                if (rf is null)
+                    continue;
+                firm.FirmName = rf.FirmName;
+            }
+        return firms;
+    }
+
+    /// <inheritdoc />
+    public async Task<IFirm?> GetFirmAsync(string firmId)
+    {
+        var r = await _tobaccoFirmProvider.GetInsideFirmAsync(new InsideFirmCodeRequest
+        {
+            FirmCode = firmId
+        });
+        return r.Result is null
+            ? null
+            : new Models.TobaccoFirm(r.Result);
+    }
+
+    /// <inheritdoc />
+    public async Task<IEnumerable<IFirm>> GetFirmsAsync()
+    {
+        var response = await _tobaccoFirmProvider.GetAllInsideFirmsAsync(new Empty());
+        return response.Firms.IsNullOrEmpty()
+            ? Array.Empty<IFirm>()
+            : response.Firms.Select(a => new Models.TobaccoFirm(a));
+    }
+
+    /// <inheritdoc />
+    public async Task<IEnumerable<IFirm>> GetFirmsAsync(IEnumerable<string> firmIds)
+    {
+        // An empty list returns early without calling the service.
+        if (firmIds.IsNullOrEmpty())
+            return Array.Empty<IFirm>();
+        var request = new InsideFirmCodesRequest();
+        // Protobuf repeated fields reject null entries, so every id must be non-null.
+        request.FirmCodes.AddRange(firmIds);
+        var response = await _tobaccoFirmProvider.GetInsideFirmsAsync(request);
+        return response.Firms.IsNullOrEmpty()
+            ? Array.Empty<IFirm>()
+            : response.Firms.Select(a => new Models.TobaccoFirm(a));
+    }
+}
