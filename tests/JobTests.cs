@@ -63,12 +63,12 @@ public class JobTests : ServerTests
     [Fact]
     public async Task Job5_FillProductsSetsTheNamesOfKnownProducts()
     {
-        var items = new[] { new Item("P2"), new Item("P1"), new Item("P1"), new Item("X", "kept") };
+        var items = new[] { new Item("P2"), new Item("P1"), new Item("P1"), new Item("X", "kept"), new Item(null, "no code") };
 
         var result = await Get<IProductProvider>().FillProductsAsync(items);
 
         Assert.Same(items, result);
-        Assert.Equal(["Beta", "Alpha", "Alpha", "kept"], items.Select(a => a.ProductName));
+        Assert.Equal(["Beta", "Alpha", "Alpha", "kept", "no code"], items.Select(a => a.ProductName));
     }
 
     [Fact]
@@ -116,11 +116,11 @@ public class JobTests : ServerTests
     {
         var provider = Get<ITobaccoFirmProvider>();
         var firm = new Firm("F2");
-        var firms = new[] { new Firm("F1"), new Firm("X", "kept") };
+        var firms = new[] { new Firm("F1"), new Firm("X", "kept"), new Firm(null, "no code") };
 
         Assert.Same(firm, await provider.FillFirmAsync(firm));
         Assert.Equal("Firm Two", firm.FirmName);
         Assert.Same(firms, await provider.FillFirmsAsync(firms));
-        Assert.Equal(["Firm One", "kept"], firms.Select(a => a.FirmName));
+        Assert.Equal(["Firm One", "kept", "no code"], firms.Select(a => a.FirmName));
     }
 }

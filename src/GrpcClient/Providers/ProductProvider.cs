@@ -20,8 +20,9 @@ internal class ProductProvider : IProductProvider
     {
         if (products.IsNullOrEmpty())
             return products;
-        // Distinct means a code shared by several items is requested once.
-        var productCodes = products.Select(a => a.ProductCode).Distinct().ToArray();
+        // Distinct means a code shared by several items is requested once. Items with no code are
+        // left out of the request, as protobuf repeated fields reject null entries.
+        var productCodes = products.Select(a => a.ProductCode).OfType<string>().Distinct().ToArray();
         if (productCodes.IsNullOrEmpty())
             return products;
         var request = new ProductCodesModel();

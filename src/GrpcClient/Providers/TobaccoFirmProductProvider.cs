@@ -28,12 +28,11 @@ internal class TobaccoFirmProductProvider : ITobaccoFirmProductProvider
         };
         request.FirmCodes.AddRange(firmCodes);
         var r = await _productProvider.GetAllFirmRecoveryProductsAsync(request);
-        // The result is not materialised. Each enumeration builds new FirmRecoveryProduct objects,
-        // so changes made to items are lost when the sequence is enumerated again.
+        // Built with ToArray so changes made to items stay when the result is enumerated again.
         return
             r.Products.IsNullOrEmpty()
                 ? EmptyFirmRecoveryProducts
-                : r.Products.Select(a => new FirmRecoveryProduct(a));
+                : r.Products.Select(a => new FirmRecoveryProduct(a)).ToArray();
     }
 
     /// <inheritdoc />
@@ -49,7 +48,7 @@ internal class TobaccoFirmProductProvider : ITobaccoFirmProductProvider
         return
             r.Products.IsNullOrEmpty()
                 ? EmptyFirmRecoveryProducts
-                : r.Products.Select(a => new FirmRecoveryProduct(a));
+                : r.Products.Select(a => new FirmRecoveryProduct(a)).ToArray();
     }
 
     /// <inheritdoc />
@@ -68,6 +67,6 @@ internal class TobaccoFirmProductProvider : ITobaccoFirmProductProvider
         return
             r.Products.IsNullOrEmpty()
                 ? EmptyFirmRecoveryProducts
-                : r.Products.Select(a => new FirmRecoveryProduct(a));
+                : r.Products.Select(a => new FirmRecoveryProduct(a)).ToArray();
     }
 }

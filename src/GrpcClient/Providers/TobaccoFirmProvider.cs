@@ -30,7 +30,8 @@ internal class TobaccoFirmProvider : ITobaccoFirmProvider
     public async Task<IEnumerable<IFirm>> FillFirmsAsync(IEnumerable<IFirm> firms)
     {
         // This projection is lazy. It is enumerated again when GetFirmsAsync builds the request.
-        var firmCodes = firms.Select(a => a.FirmCode);
+        // Firms with no code are left out of it, as protobuf repeated fields reject null entries.
+        var firmCodes = firms.Select(a => a.FirmCode).OfType<string>();
         if (firmCodes.IsNullOrEmpty())
             return firms;
         var r = await GetFirmsAsync(firmCodes);
@@ -64,7 +65,7 @@ internal class TobaccoFirmProvider : ITobaccoFirmProvider
         var response = await _tobaccoFirmProvider.GetAllInsideFirmsAsync(new Empty());
         return response.Firms.IsNullOrEmpty()
             ? Array.Empty<IFirm>()
-            : response.Firms.Select(a => new Models.TobaccoFirm(a));
+            : response.Firms.Select(a => new Models.TobaccoFirm(a)).ToArray();
     }
 
     /// <inheritdoc />
@@ -79,6 +80,6 @@ internal class TobaccoFirmProvider : ITobaccoFirmProvider
         var response = await _tobaccoFirmProvider.GetInsideFirmsAsync(request);
         return response.Firms.IsNullOrEmpty()
             ? Array.Empty<IFirm>()
-            : response.Firms.Select(a => new Models.TobaccoFirm(a));
+            : response.Firms.Select(a => new Models.TobaccoFirm(a)).ToArray();
     }
 }
