@@ -27,12 +27,12 @@ internal class TobaccoFirmProductProvider : ITobaccoFirmProductProvider
             IsToday = isToday
         };
         request.FirmCodes.AddRange(firmCodes);
-        var r = await _productProvider.GetAllFirmRecoveryProductsAsync(request);
+        var response = await _productProvider.GetAllFirmRecoveryProductsAsync(request);
         // Built with ToArray so changes made to items stay when the result is enumerated again.
         return
-            r.Products.IsNullOrEmpty()
+            response.Products.IsNullOrEmpty()
                 ? EmptyFirmRecoveryProducts
-                : r.Products.Select(a => new FirmRecoveryProduct(a)).ToArray();
+                : response.Products.Select(a => new FirmRecoveryProduct(a)).ToArray();
     }
 
     /// <inheritdoc />
@@ -44,11 +44,11 @@ internal class TobaccoFirmProductProvider : ITobaccoFirmProductProvider
             IsToday = isToday
         };
         request.FirmCodes.AddRange(firmCodes);
-        var r = await _productProvider.SearchFirmRecoveryProductsAsync(request);
+        var response = await _productProvider.SearchFirmRecoveryProductsAsync(request);
         return
-            r.Products.IsNullOrEmpty()
+            response.Products.IsNullOrEmpty()
                 ? EmptyFirmRecoveryProducts
-                : r.Products.Select(a => new FirmRecoveryProduct(a)).ToArray();
+                : response.Products.Select(a => new FirmRecoveryProduct(a)).ToArray();
     }
 
     /// <inheritdoc />
@@ -63,10 +63,10 @@ internal class TobaccoFirmProductProvider : ITobaccoFirmProductProvider
         // Both code lists go in one request. Protobuf repeated fields reject null entries.
         request.ProductCodes.AddRange(productCodes);
         request.FirmCodes.AddRange(firmCodes);
-        var r = await _productProvider.GetFirmRecoveryProductsAsync(request);
+        var response = await _productProvider.GetFirmRecoveryProductsAsync(request);
         return
-            r.Products.IsNullOrEmpty()
+            response.Products.IsNullOrEmpty()
                 ? EmptyFirmRecoveryProducts
-                : r.Products.Select(a => new FirmRecoveryProduct(a)).ToArray();
+                : response.Products.Select(a => new FirmRecoveryProduct(a)).ToArray();
     }
 }

@@ -20,9 +20,9 @@ internal class TobaccoFirmProvider : ITobaccoFirmProvider
         // call is made.
         if (firm.FirmCode.IsNullOrEmpty())
             return firm;
-        var r = await GetFirmAsync(firm.FirmCode);
-        if (r is not null)
-            firm.FirmName = r.FirmName;
+        var foundFirm = await GetFirmAsync(firm.FirmCode);
+        if (foundFirm is not null)
+            firm.FirmName = foundFirm.FirmName;
         return firm;
     }
 
@@ -34,15 +34,15 @@ internal class TobaccoFirmProvider : ITobaccoFirmProvider
         var firmCodes = firms.Select(a => a.FirmCode).OfType<string>();
         if (firmCodes.IsNullOrEmpty())
             return firms;
-        var r = await GetFirmsAsync(firmCodes);
-        if (r.NotNullAndEmpty())
+        var foundFirms = await GetFirmsAsync(firmCodes);
+        if (foundFirms.NotNullAndEmpty())
             foreach (var firm in firms)
             {
                 // Firms with no match in the reply keep their existing name.
-                var rf = r.FirstOrDefault(a => a.FirmCode == firm.FirmCode);
-                if (rf is null)
+                var foundFirm = foundFirms.FirstOrDefault(a => a.FirmCode == firm.FirmCode);
+                if (foundFirm is null)
                     continue;
-                firm.FirmName = rf.FirmName;
+                firm.FirmName = foundFirm.FirmName;
             }
         return firms;
     }
@@ -50,13 +50,13 @@ internal class TobaccoFirmProvider : ITobaccoFirmProvider
     /// <inheritdoc />
     public async Task<IFirm?> GetFirmAsync(string firmId)
     {
-        var r = await _tobaccoFirmProvider.GetInsideFirmAsync(new InsideFirmCodeRequest
+        var response = await _tobaccoFirmProvider.GetInsideFirmAsync(new InsideFirmCodeRequest
         {
             FirmCode = firmId
         });
-        return r.Result is null
+        return response.Result is null
             ? null
-            : new Models.TobaccoFirm(r.Result);
+            : new Models.TobaccoFirm(response.Result);
     }
 
     /// <inheritdoc />
